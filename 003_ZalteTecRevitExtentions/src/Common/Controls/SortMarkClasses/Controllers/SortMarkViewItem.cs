@@ -1,0 +1,22 @@
+namespace ZalteTec.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
+{
+    /// <summary>
+    /// Every mark and sort position is kept as a string, so numeric ordering needs parsing first.
+    /// </summary>
+    public class SortMarkViewItem
+    {
+        public string CurrentMark { get; set; }
+        public string NewMark { get; set; }
+        public string SortMarkId { get; set; }
+        public string LastSortMarkId { get; set; }
+        public string CalculatedSortMarkId { get; set; }
+        public string LastCalculatedSortMarkId { get; set; }
+
+        /// <summary>
+        /// Null values print as empty text after their labels.
+        /// </summary>
+        public override string ToString() {
+            return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+        }
+    }
+}
