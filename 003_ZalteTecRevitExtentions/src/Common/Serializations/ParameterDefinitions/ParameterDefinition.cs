@@ -26,7 +26,7 @@ public class ParameterDefinition
         {
             var collector = new FilteredElementCollector(document);
             // Only instances are checked, because element types are excluded.
-            collector.OfCategory(category.Id).WhereElementIsNotElementType();
+            collector.OfCategoryId(category.Id).WhereElementIsNotElementType();
             foreach (var element in collector)
             {
                 var parameter = ParameterUtilsAc.GetParameter(element, this.Name);

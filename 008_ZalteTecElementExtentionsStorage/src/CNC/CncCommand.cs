@@ -1,0 +1,9 @@
+namespace ZalteTec.ElementExtentions.StorageClasses.CNC
+{
+    /// <summary>
+    /// A machining instruction.
+    /// </summary>
+    public enum CncCommand
+    {
+    }
+}

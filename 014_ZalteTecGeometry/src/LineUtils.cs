@@ -1,0 +1,16 @@
+using Autodesk.Revit.DB;
+
+namespace ZalteTec.Geometry
+{
+    public static class LineUtils
+    {
+        /// <summary>
+        /// Lines are equal when their start points and their end points are.
+        /// </summary>
+        public static bool AreLinesEqual(Line x, Line y)
+        {
+            return CurveUtils.GetEndPoint(x, 0).IsAlmostEqualTo(CurveUtils.GetEndPoint(y, 0))
+                && CurveUtils.GetEndPoint(x, 1).IsAlmostEqualTo(CurveUtils.GetEndPoint(y, 1));
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Revit API: Revit is the CAD host and is not here. Plain, real work only.
+namespace Autodesk.Revit.DB;
+
+public class ForgeTypeId
+{
+    public ForgeTypeId() : this("")
+    {
+    }
+
+    public ForgeTypeId(string typeId) => TypeId = typeId;
+
+    public string TypeId { get; }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Revit API: Revit is the CAD host and is not here. Plain, real work only.
+namespace Autodesk.Revit.DB;
+
+public enum StorageType
+{
+    None,
+    Integer,
+    Double,
+    String,
+    ElementId
+}
