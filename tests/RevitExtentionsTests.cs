@@ -10,6 +10,9 @@ using ZalteTec.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
 using ZalteTec.Revit.Extentions.Common.Serializations.ParameterDefinitions;
 using Xunit;
 
+// Mono's WinForms is not safe to use from two test threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZalteTec.Tests;
 
 public class RevitExtentionsTests
