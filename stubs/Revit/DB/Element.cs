@@ -13,4 +13,10 @@ public class Element
     public List<Parameter> Parameters { get; } = new();
 
     public Parameter LookupParameter(string name) => Parameters.FirstOrDefault(p => p.Name == name);
+
+    public virtual ElementId GetTypeId() => ElementId.InvalidElementId;
+
+    /// <summary>The materials that the element's parameters name.</summary>
+    public ICollection<ElementId> GetMaterialIds(bool returnPaintMaterials) =>
+        Parameters.Select(p => p.AsElementId()).Where(id => Document?.GetElement(id) is Material).ToList();
 }

@@ -1,0 +1,6 @@
+namespace ZalteTec.CncWood.Service.Frame.LayeredFrame.Parsed
+{
+	public class ParsedLayer : IParsedLayer
+	{
+	}
+}
