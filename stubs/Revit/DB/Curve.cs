@@ -12,5 +12,7 @@ public abstract class Curve
         _ => throw new ArgumentOutOfRangeException(nameof(index))
     };
 
+    public Reference GetEndPointReference(int index) => new(GetEndPoint(index));
+
     public double Length => Start.DistanceTo(End);
 }

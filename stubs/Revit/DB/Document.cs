@@ -5,6 +5,13 @@ public class Document
 {
     internal readonly List<Element> Elements = new();
 
+    public Document() => Create = new Creation.Document(this);
+
+    public Creation.Document Create { get; }
+
+    /// <summary>Settable here only: in Revit the user opens the view.</summary>
+    public View ActiveView { get; set; }
+
     /// <summary>Not in Revit: puts an element into the document and gives it its ids.</summary>
     public T Add<T>(T element) where T : Element
     {

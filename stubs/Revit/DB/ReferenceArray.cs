@@ -1,0 +1,9 @@
+// Stand-in for the Revit API: Revit is the CAD host and is not here. Plain, real work only.
+namespace Autodesk.Revit.DB;
+
+public class ReferenceArray : List<Reference>
+{
+    public int Size => Count;
+
+    public void Append(Reference reference) => Add(reference);
+}
