@@ -1,0 +1,8 @@
+namespace ZalteTec.Common.Filtering.Model
+{
+    public enum FilterBooleanOperation
+    {
+        And,
+        Or
+    }
+}
