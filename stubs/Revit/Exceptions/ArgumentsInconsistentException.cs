@@ -1,0 +1,9 @@
+// Stand-in for the Revit API: Revit is the CAD host and is not here. Plain, real work only.
+namespace Autodesk.Revit.Exceptions;
+
+public class ArgumentsInconsistentException : ArgumentException
+{
+    public ArgumentsInconsistentException(string message) : base(message)
+    {
+    }
+}
