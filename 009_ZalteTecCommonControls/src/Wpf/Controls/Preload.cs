@@ -1,0 +1,7 @@
+namespace ZalteTec.Wpf.Controls {
+    /// <summary>
+    /// Made once so that this library is loaded before the first view needs it.
+    /// </summary>
+    public class Preload {
+    }
+}

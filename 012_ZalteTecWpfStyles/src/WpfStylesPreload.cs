@@ -1,0 +1,8 @@
+namespace ZalteTec.Wpf.Styles;
+
+/// <summary>
+/// Made once so that this library is loaded before the first view needs it.
+/// </summary>
+public class WpfStylesPreload
+{
+}
