@@ -21,7 +21,7 @@ public static class StandInWall
 {
     public const double Length = 10, Thickness = 3.5 / 12, Height = 8;
 
-    public static Category StructuralFraming { get; } = new((long)BuiltInCategory.OST_StructuralFraming, "Structural Framing");
+    public static Category StructuralFraming { get; } = new((long)BuiltInCategory.OST_StructuralFraming);
 
     /// <summary>
     /// The saw-board provider for the wall's document, and a member for each stud, whose left

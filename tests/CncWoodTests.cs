@@ -80,7 +80,7 @@ public class CncWoodTests
     public void MemberOfNoCncKindOrWithoutCutFacesGivesNoBoard()
     {
         var (provider, studs) = StandInWall.Build(24, 40);
-        studs[0].Beam.ParsedBeam.E.Category = new Category(-2000011, "Walls");
+        studs[0].Beam.ParsedBeam.E.Category = new Category(-2000011);
         studs[1].Beam.ParsedBeam.Faces.ForEach(f => f.IsCutFace = false);
 
         Assert.Null(provider.Provide(studs[0]));

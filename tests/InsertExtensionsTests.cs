@@ -29,11 +29,11 @@ public class InsertExtensionsTests
     public InsertExtensionsTests()
     {
         var doc = new Document();
-        var framing = new Category(1, "Structural Framing");
+        var framing = new Category(1);
         Element Member(double x0, double y0, double x1, double y1, Category category) =>
             doc.Add(new FamilyInstance { Category = category, Location = new LocationCurve(Line.CreateBound(new XYZ(x0, y0, 0), new XYZ(x1, y1, 0))) });
         _beam = new ElementHost(Member(5, 0, 25, 0, framing), Transform.CreateTranslation(new XYZ(5, 0, 0)));
-        var joists = new Category(2, "Joists");
+        var joists = new Category(2);
         _joists = new[] { Member(4, -6, 4, 6, joists), Member(12, -6, 14, 6, joists), Member(30, -6, 30, 6, joists) };
         Member(12, -6, 12, 6, framing);
         _rule = new SDRule { IntersectionCategory = joists.Id };

@@ -48,7 +48,7 @@ public class RevitExtentionsTests
     public void ParameterIsSharedProjectOrMissing()
     {
         var doc = new Document();
-        var walls = new Category(1, "Walls");
+        var walls = new Category(1);
         var wall = doc.Add(new Element { Category = walls });
         wall.Parameters.Add(new Parameter("Shared", "x", isShared: true));
         wall.Parameters.Add(new Parameter("Project", "y"));

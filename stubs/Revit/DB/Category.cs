@@ -3,12 +3,8 @@ namespace Autodesk.Revit.DB;
 
 public class Category
 {
-    public Category(long id, string name)
-    {
-        Id = new ElementId(id);
-        Name = name;
-    }
+    /// <summary>Not in Revit: a category of the given id.</summary>
+    public Category(long id) => Id = new ElementId(id);
 
     public ElementId Id { get; }
-    public string Name { get; }
 }

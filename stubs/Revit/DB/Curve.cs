@@ -13,6 +13,4 @@ public abstract class Curve
     };
 
     public Reference GetEndPointReference(int index) => new(GetEndPoint(index));
-
-    public double Length => Start.DistanceTo(End);
 }

@@ -7,7 +7,6 @@ public class Element
     public string UniqueId { get; internal set; }
     public Document Document { get; internal set; }
     public Category Category { get; set; }
-    public string Name { get; set; }
     public Location Location { get; set; }
 
     /// <summary>Not in Revit: the stand-in's parameters, added by whoever makes the element.</summary>

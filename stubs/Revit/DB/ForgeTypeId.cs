@@ -3,11 +3,4 @@ namespace Autodesk.Revit.DB;
 
 public class ForgeTypeId
 {
-    public ForgeTypeId() : this("")
-    {
-    }
-
-    public ForgeTypeId(string typeId) => TypeId = typeId;
-
-    public string TypeId { get; }
 }

@@ -5,8 +5,6 @@ public class IntersectionResultArray
 {
     private readonly List<IntersectionResult> _results = new();
 
-    public int Size => _results.Count;
-
     public IntersectionResult get_Item(int index) => _results[index];
 
     internal void Append(IntersectionResult result) => _results.Add(result);

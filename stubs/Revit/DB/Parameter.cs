@@ -27,7 +27,6 @@ public class Parameter
 
     public string AsString() => _value as string;
     public double AsDouble() => _value is double d ? d : 0;
-    public int AsInteger() => _value is int i ? i : 0;
     public ElementId AsElementId() => _value as ElementId ?? ElementId.InvalidElementId;
     public string AsValueString() => Convert.ToString(_value, System.Globalization.CultureInfo.InvariantCulture);
 }

@@ -3,7 +3,5 @@ namespace Autodesk.Revit.DB;
 
 public class ReferenceArray : List<Reference>
 {
-    public int Size => Count;
-
     public void Append(Reference reference) => Add(reference);
 }

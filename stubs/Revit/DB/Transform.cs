@@ -12,8 +12,6 @@ public class Transform
         BasisZ = basisZ;
     }
 
-    public static Transform Identity => CreateTranslation(XYZ.Zero);
-
     public static Transform CreateTranslation(XYZ vector) => new(vector, XYZ.BasisX, XYZ.BasisY, XYZ.BasisZ);
 
     public XYZ Origin { get; }

@@ -22,7 +22,6 @@ public class XYZ
     public static XYZ operator +(XYZ a, XYZ b) => new(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
     public static XYZ operator -(XYZ a, XYZ b) => new(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
     public static XYZ operator *(XYZ a, double d) => new(a.X * d, a.Y * d, a.Z * d);
-    public static XYZ operator *(double d, XYZ a) => a * d;
     public static XYZ operator -(XYZ a) => a * -1;
 
     public double DotProduct(XYZ o) => X * o.X + Y * o.Y + Z * o.Z;
