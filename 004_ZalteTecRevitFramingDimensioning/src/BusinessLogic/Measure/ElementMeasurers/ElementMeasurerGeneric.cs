@@ -36,7 +36,6 @@ public class ElementMeasurerGeneric
         var measurement = new MeasurementBase
         {
             MeasureLine = line,
-            Direction = line.Direction,
             MeasurementCategoryType = Math.Abs(line.Direction.Z) < 1e-9 ? MeasurementCategory.Horizontal
                 : Math.Abs(Math.Abs(line.Direction.Z) - 1) < 1e-9 ? MeasurementCategory.Vertical
                 : MeasurementCategory.Sloped
