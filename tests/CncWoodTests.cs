@@ -79,12 +79,16 @@ public class CncWoodTests
     [Fact]
     public void MemberOfNoCncKindOrWithoutCutFacesGivesNoBoard()
     {
-        var (provider, studs) = StandInWall.Build(24, 40);
+        var (provider, studs) = StandInWall.Build(24, 40, 56);
         studs[0].Beam.ParsedBeam.E.Category = new Category(-2000011);
         studs[1].Beam.ParsedBeam.Faces.ForEach(f => f.IsCutFace = false);
 
         Assert.Null(provider.Provide(studs[0]));
         Assert.Null(provider.Provide(studs[1]));
+
+        // A member that fails, here on a wall with no top plane, is not passed off as skipped.
+        studs[2].Frame.BP.Top = null;
+        Assert.IsType<NullReferenceException>(Assert.Throws<InvalidOperationException>(() => provider.Provide(studs[2])).InnerException);
     }
 
     [Fact]

@@ -45,8 +45,8 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 		/// <returns></returns>
 		public In4HornetSawFramePartWrapper Provide(BeamAsPartProviderArgs item)
 		{
-			// Any exception inside yields null, so a caller cannot tell a failed member from a
-			// skipped one.
+			// A failure inside is thrown on with the member's id, so a caller can tell a failed
+			// member from a skipped one, which yields null.
 			try
 			{
 				var parsedHost = item.Frame;
@@ -111,9 +111,8 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 			}
 			catch (Exception ex)
 			{
+				throw new InvalidOperationException($"No saw board could be made for member {item?.Beam?.ParsedBeam?.E?.UniqueId}.", ex);
 			}
-
-			return null;
 		}
 
 
