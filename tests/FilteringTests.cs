@@ -66,7 +66,7 @@ public class FilteringTests
         var or = factory.Construct(FilterBooleanOperation.Or);
         foreach (var composition in new[] { and, or })
         {
-            composition.Filters.Add(new EmptyFilter<int>());
+            composition.Filters.Add(new CompositionFilter<int>(FilterBooleanOperation.And));
             composition.Filters.Add(new CompositionFilter<int>(FilterBooleanOperation.Or));
         }
 
@@ -75,11 +75,10 @@ public class FilteringTests
     }
 
     [Fact]
-    public void FailingLevelBecomesAnEmptyFilter()
+    public void FailingLevelIsThrownOn()
     {
         var model = new RecursiveFilterSetModel { BooleanOperation = FilterBooleanOperation.And, Filters = null };
 
-        Assert.IsType<EmptyFilter<Element>>(RecursiveFilteringRulesConverterToFilter<Element, string>.ConstructRecursiveFilter(model, _available));
-        Assert.Equal(new[] { 0, 1, 2, 3 }, Kept(model));
+        Assert.Throws<NullReferenceException>(() => Kept(model));
     }
 }

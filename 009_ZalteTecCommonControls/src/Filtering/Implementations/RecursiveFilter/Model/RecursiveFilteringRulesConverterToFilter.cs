@@ -36,8 +36,8 @@ namespace ZalteTec.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
                     foreach (var set in model.RecursiveSets)
                     {
                         // Each sub-set builds its own composition from its own operation and joins
-                        // this level as a single member. A failure inside it is caught by that
-                        // nested call, which returns an empty filter that is still added here.
+                        // this level as a single member. A failure inside it is thrown on to the
+                        // caller.
                         var resultSet = ConstructRecursiveFilter(set, availableFilters, filterComposition);
                         filterComposition.Filters.Add(resultSet);
                     }
@@ -47,11 +47,8 @@ namespace ZalteTec.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
             }
             catch(Exception ex)
             { 
-
+                throw;
             }
-
-            // Reached only when this level throws.
-            return new EmptyFilter<TElement>();
         }
     }
 }
