@@ -1,5 +1,6 @@
 using ZalteTec.ElementExtentions.StorageClasses.CNC;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace ZalteTec.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -33,10 +34,11 @@ namespace ZalteTec.ElementExtentions.StorageClasses.CNC.DataClasses
             CommandLength = commandLength;
             CommandTolerance = commandTolerance;
         }
-        public CncCommand Command { get => command; set => command = value; }
-        public string CommandCode { get => commandCode; set => commandCode = value; }
-        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set => dimensionFromStartEnd = value; }
-        public double CommandTolerance { get => commandTolerance; set => commandTolerance = value; }
-        public double CommandLength { get => commandLength; set => commandLength = value; }
+        public CncCommand Command { get => command; set { command = value; OnPropertyChanged(); } }
+        public string CommandCode { get => commandCode; set { commandCode = value; OnPropertyChanged(); } }
+        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set { dimensionFromStartEnd = value; OnPropertyChanged(); } }
+        public double CommandTolerance { get => commandTolerance; set { commandTolerance = value; OnPropertyChanged(); } }
+        public double CommandLength { get => commandLength; set { commandLength = value; OnPropertyChanged(); } }
+        private void OnPropertyChanged([CallerMemberName] string name = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
     }
 }
