@@ -2,14 +2,12 @@ using System.Collections.Generic;
 using System.Linq;
 using ZalteTec.CncWood.Constants;
 using ZalteTec.CncWood.Utils;
-using ZalteTec.CncWood.Utils.BallMark.Implementations.Enumerators;
 using ZalteTec.Revit.FramingExtensions4D.Classes.CNC;
 using ZalteTec.Revit.FramingExtensions4D.Classes.UserSettings.General;
 using EasyFrameEzf;
 using EasyFrameEzf.EasyFrameEzf;
 using System.Linq.Expressions;
 using System.Runtime.InteropServices;
-using ZalteTec.CncWood.Constants.Enumerators;
 
 namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameEzx
 {
