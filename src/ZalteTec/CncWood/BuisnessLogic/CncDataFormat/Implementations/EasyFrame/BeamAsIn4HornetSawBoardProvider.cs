@@ -127,27 +127,27 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 		{
 			List < Point > ret = new List<Point>();
 
-			List<XYZ> setOfElevationPoints = analyzedBeam.ParsedBeam.Faces.CollectAllCutFacesPoints().GetDistinctPoints().ToList();
+			List<XYZ> cutFacePoints = analyzedBeam.ParsedBeam.Faces.CollectAllCutFacesPoints().GetDistinctPoints().ToList();
 
-			if (CollectionUtils.IsNullOrEmptyIList(setOfElevationPoints))
+			if (CollectionUtils.IsNullOrEmptyIList(cutFacePoints))
 				return ret;
 
 
 			// Each corner is the point lying furthest toward both given normals, for example right
 			// and front for corner A.
-			var pointA = setOfElevationPoints.FindPoint(
+			var pointA = cutFacePoints.FindPoint(
 					parsedHost.BP.Right.Normal,
 					parsedHost.BP.Front.Normal);
 
-			var pointB = setOfElevationPoints.FindPoint(
+			var pointB = cutFacePoints.FindPoint(
 					parsedHost.BP.Left.Normal,
 					parsedHost.BP.Front.Normal);
 
-			var pointC = setOfElevationPoints.FindPoint(
+			var pointC = cutFacePoints.FindPoint(
 					parsedHost.BP.Right.Normal,
 					parsedHost.BP.Back.Normal);
 
-			var pointD = setOfElevationPoints.FindPoint(
+			var pointD = cutFacePoints.FindPoint(
 					parsedHost.BP.Left.Normal,
 					parsedHost.BP.Back.Normal);
 
@@ -163,18 +163,15 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 			};
 
 
-			bool isWall = true;
-
-
 			foreach (var xyz in listOfPoints)
 			{
 				var p = new Point();
 
 				// X is measured from the left plane and Y from the front plane; the sign arguments
 				// differ between the two axes, and changing them flips the outline.
-				p.X = xyz.DistanceTo(parsedHost.BP.Left, isWall, 1, -1);
+				p.X = xyz.DistanceTo(parsedHost.BP.Left, isWall: true, 1, -1);
 				p.X = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(p.X, this._docH.CurrentProjectDocument, 3), 2);
-				p.Y = xyz.DistanceTo(parsedHost.BP.Front, isWall, -1, 1);
+				p.Y = xyz.DistanceTo(parsedHost.BP.Front, isWall: true, -1, 1);
 				p.Y = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(p.Y, this._docH.CurrentProjectDocument, 3), 2);
 
 				ret.Add(p);
@@ -191,30 +188,27 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 		{
 			List < Point > ret = new List<Point>();
 
-			List<XYZ> setOfElevationPoints =
+			List<XYZ> cutFacePoints =
 				analyzedBeam.ParsedBeam.Faces.CollectAllCutFacesPoints().GetDistinctPoints().ToList();
 
-			if (CollectionUtils.IsNullOrEmptyIList(setOfElevationPoints))
+			if (CollectionUtils.IsNullOrEmptyIList(cutFacePoints))
 				return ret;
 
-			var pointA = setOfElevationPoints.FindPoint(
+			var pointA = cutFacePoints.FindPoint(
 					parsedHost.BP.Right.Normal,
 					parsedHost.BP.Top.Normal);
 
-			var pointB = setOfElevationPoints.FindPoint(
+			var pointB = cutFacePoints.FindPoint(
 					parsedHost.BP.Left.Normal,
 					parsedHost.BP.Top.Normal);
 
-			var pointC = setOfElevationPoints.FindPoint(
+			var pointC = cutFacePoints.FindPoint(
 					parsedHost.BP.Right.Normal,
 					parsedHost.BP.Bottom.Normal);
 
-			var pointD = setOfElevationPoints.FindPoint(
+			var pointD = cutFacePoints.FindPoint(
 					parsedHost.BP.Left.Normal,
 					parsedHost.BP.Bottom.Normal);
-
-			bool isWall = true;
-
 
 			// Same A, C, D, B order as the plan view, so both outlines start at the same
 			// right-hand corner and turn the same way.
@@ -230,10 +224,10 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 			{
 				var p = new Point();
 
-				p.X = xyz.DistanceTo(parsedHost.BP.Left, isWall, 1, -1);
+				p.X = xyz.DistanceTo(parsedHost.BP.Left, isWall: true, 1, -1);
 				p.X = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(p.X, this._docH.CurrentProjectDocument, 3), 2);
 				// Unlike the plan view, Y here uses the same sign arguments as X.
-				p.Y = xyz.DistanceTo(parsedHost.BP.Bottom, isWall, 1, -1);
+				p.Y = xyz.DistanceTo(parsedHost.BP.Bottom, isWall: true, 1, -1);
 				p.Y = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(p.Y, this._docH.CurrentProjectDocument, 3), 2);
 
 				ret.Add(p);
@@ -355,7 +349,7 @@ namespace ZalteTec.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 					break;
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 
 			}
