@@ -40,11 +40,6 @@ public class GlobalConstantsIE
 
     internal static bool IsSmartHangers = false;
 
-    /// <summary>
-    /// The last five entries repeat the ConnectionType, ConnectionDirection, Connect2Category,
-    /// IntersectionCategory and IntersectionFamilyType constant values as literals, so renaming one
-    /// needs the same change here.
-    /// </summary>
     internal static List<string> SmartHangersRulesOrder = new List<string> {
         "LayoutRule",
         "LayoutRuleValue",
@@ -52,9 +47,9 @@ public class GlobalConstantsIE
         "SEExtension",
         "SEExtensionOption",
         "Offset",
-        "ConnectionType",
-        "ConnectionDirection",
-        "Connect2Category",
-        "IntersectionCategory",
-        "IntersectionFamilyType"};
+        ConnectionType_RuleParameterName,
+        ConnectionDirection_RuleParameterName,
+        Connect2Category_RuleParameterName,
+        IntersectionCategory_RuleParameterName,
+        IntersectionFamilyType_RuleParameterName};
 }
