@@ -43,7 +43,7 @@ namespace ZalteTec.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 
             if (item != null)
             {
-                ElementMeasurerGeneric measurer = null;
+                ElementMeasurerGeneric measurer;
 
                 // A null view means the measurer is built without a view provider.
                 if (_view != null)
